@@ -45,10 +45,8 @@ namespace muxLogCleaner
                     File.Delete(strTemp);
                     String CurrLine;
                     StreamWriter t = new StreamWriter(strTemp);
-                    // The log is read as UTF-7 while the temp file is written with the
-                    // StreamWriter default of UTF-8, so the cleaned file can differ in encoding
-                    // from the source.
-                    StreamReader s = new StreamReader(strPath, Encoding.UTF7);
+                    // The log is read as UTF-8, the encoding the temp file is written with.
+                    StreamReader s = new StreamReader(strPath, Encoding.UTF8);
                     while (!s.EndOfStream)
                     {
                         CurrLine = s.ReadLine();

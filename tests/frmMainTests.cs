@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -55,11 +56,12 @@ namespace muxLogCleaner.Tests
         }
 
         /// <summary>
-        /// Presses the button and answers the dialog that it opens; returns that dialog's caption.
+        /// Presses the button and answers the dialog that it opens; returns the message of a
+        /// message box (Mono keeps it in msgbox_text), or else the dialog's caption.
         /// </summary>
         private String Answer(String button, Action<Form> answer)
         {
-            String caption = null;
+            String shown = null;
             Timer t = new Timer();
             t.Interval = 50;
             t.Tick += delegate
@@ -68,14 +70,15 @@ namespace muxLogCleaner.Tests
                 if (top != frm)
                 {
                     t.Stop();
-                    caption = top.Text;
+                    FieldInfo msg = top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    shown = msg != null ? (String)msg.GetValue(top) : top.Text;
                     answer(top);
                 }
             };
             t.Start();
             Find<Button>(frm, button).PerformClick();
             t.Stop();
-            return caption;
+            return shown;
         }
 
         private void Close(Form dialog)
@@ -131,9 +134,61 @@ namespace muxLogCleaner.Tests
             Assert.AreEqual(Items(), FileLines());
 
             Find<ListBox>(frm, "lstbxFilt").SelectedIndex = -1;
-            String caption = Answer("btnDeleteFilt", Close);
-            Assert.AreEqual("Log Cleaner", caption);
+            Assert.AreEqual("You must select a filter pattern to delete before pressing the Delete Filter button.", Answer("btnDeleteFilt", Close));
             Assert.AreEqual(new String[] { "* waves.", "* nods." }, Items());
+        }
+
+        [Test]
+        public void SelectLogPutsChosenPathInPathBox()
+        {
+            String strLog = Path.Combine(Path.GetTempPath(), "muxLogCleanerTest.log");
+            File.WriteAllText(strLog, "x\n");
+            Open();
+            Answer("btnSelectLog", delegate(Form dlg)
+            {
+                Button btnOpen = null;
+                foreach (Control c in dlg.Controls)
+                {
+                    ComboBox cbo = c as ComboBox;
+                    if (cbo != null && cbo.DropDownStyle == ComboBoxStyle.DropDown) cbo.Text = strLog;
+                    if (c is Button && c.Text == "Open") btnOpen = (Button)c;
+                }
+                btnOpen.PerformClick();
+            });
+            Assert.AreEqual(strLog, Find<TextBox>(frm, "txtbxPath").Text);
+        }
+
+        [Test]
+        public void CleanLogDropsMatchesTrimsDoubleSpacesAndKeepsBackup()
+        {
+            String strDir = Path.Combine(Path.GetTempPath(), "muxLogCleanerTest");
+            Directory.CreateDirectory(strDir);
+            String strLog = Path.Combine(strDir, "log.log");
+            String strBackup = Path.Combine(strDir, "log_backup.txt");
+            String strRaw = "Bob has left.\n** Announcement: reboot **\nA+B=C\nBOB HAS ARRIVED.\n"
+                + "You have placed a +vote for Bob.\nCafé au lait\n\n   Bob waves.   \n";
+            File.WriteAllText(strLog, strRaw);
+            Open();
+            Find<TextBox>(frm, "txtbxPath").Text = strLog;
+            Assert.AreEqual("Log cleaned!", Answer("btnClean", Close));
+            Assert.AreEqual(new String[] { "A+B=C", "", "Café au lait", "", "Bob waves.", "" }, File.ReadAllLines(strLog));
+            Assert.AreEqual(strRaw, File.ReadAllText(strBackup));
+
+            File.WriteAllText(strLog, "  x  \n\nA+B=C\n");
+            Find<CheckBox>(frm, "chkbxFiltEmpty").Checked = false;
+            Find<CheckBox>(frm, "chkbxTrimWhite").Checked = false;
+            Find<CheckBox>(frm, "chkbxDoubleSpace").Checked = false;
+            Answer("btnClean", Close);
+            Assert.AreEqual(new String[] { "  x  ", "", "A+B=C" }, File.ReadAllLines(strLog));
+        }
+
+        [Test]
+        public void CleanLogWithEmptyPathWarnsAndWritesNothing()
+        {
+            Open();
+            String[] before = Directory.GetFiles(Path.GetDirectoryName(strFiltFile));
+            Assert.AreEqual("You must select a log to clean.", Answer("btnClean", Close));
+            Assert.AreEqual(before, Directory.GetFiles(Path.GetDirectoryName(strFiltFile)));
         }
     }
 }
