@@ -30,11 +30,10 @@ namespace muxLogCleaner.Tests
             File.Delete(strFiltFile);
         }
 
-        private frmMain Open()
+        private void Open()
         {
             frm = new frmMain();
             frm.Show();
-            return frm;
         }
 
         private T Find<T>(Form f, String name) where T : Control
