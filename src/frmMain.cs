@@ -47,29 +47,38 @@ namespace muxLogCleaner
                     StreamWriter t = new StreamWriter(strTemp);
                     // The log is read as UTF-8, the encoding the temp file is written with.
                     StreamReader s = new StreamReader(strPath, Encoding.UTF8);
-                    while (!s.EndOfStream)
+                    // A pattern that is not a valid regex throws here; the streams are still closed
+                    // and the cursor reset, so neither file stays locked.
+                    try
                     {
-                        CurrLine = s.ReadLine();
-                        if (!matchesFilter(CurrLine))
+                        while (!s.EndOfStream)
                         {
-                            // Trimming happens after matching, so wildcard patterns must allow for
-                            // any leading or trailing spaces in the raw line.
-                            if(chkbxTrimWhite.Checked)
+                            CurrLine = s.ReadLine();
+                            if (!matchesFilter(CurrLine))
                             {
-                                t.WriteLine(CurrLine.Trim());
-                            }
-                            else 
-                            {
-                                t.WriteLine(CurrLine);
-                            }
-                            if (chkbxDoubleSpace.Checked)
-                            {
-                                t.WriteLine();
+                                // Trimming happens after matching, so wildcard patterns must allow for
+                                // any leading or trailing spaces in the raw line.
+                                if(chkbxTrimWhite.Checked)
+                                {
+                                    t.WriteLine(CurrLine.Trim());
+                                }
+                                else 
+                                {
+                                    t.WriteLine(CurrLine);
+                                }
+                                if (chkbxDoubleSpace.Checked)
+                                {
+                                    t.WriteLine();
+                                }
                             }
                         }
                     }
-                    t.Close();
-                    s.Close();
+                    finally
+                    {
+                        t.Close();
+                        s.Close();
+                        this.Cursor = Cursors.Default;
+                    }
 
                     // The original is replaced only after both streams are closed, because an open
                     // reader would hold the file.
@@ -77,8 +86,11 @@ namespace muxLogCleaner
                     File.Copy(strTemp, strPath);
                     File.Delete(strTemp);
 
-                    this.Cursor = Cursors.Default;
                     MessageBox.Show("Log cleaned!", "Log Cleaner", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                else
+                {
+                    MessageBox.Show("The log to clean was not found.", "Log Cleaner", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
             else
