@@ -154,11 +154,9 @@ namespace muxLogCleaner
         private void btnAddFilt_Click(object sender, EventArgs e)
         {
             frmPatternAdd PatternDialog = new frmPatternAdd();
-            String newPattern;
             if (PatternDialog.ShowDialog() == DialogResult.OK)
             {
-                newPattern = PatternDialog.NewPattern;
-                lstbxFilt.Items.Add(newPattern);
+                lstbxFilt.Items.Add(PatternDialog.NewPattern);
             }
             // Runs even when the dialog is cancelled; it rewrites the file with the current list.
             SyncFilterFile(true);
